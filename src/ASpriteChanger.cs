@@ -41,7 +41,7 @@ namespace melralio.Game.SpriteChanger
         {
             // -1 makes the next step show the first sprite.
             _index = -1;
-            SetNextTime();
+            _nextTime = Time.time + _offsetTime;
         }
 
         private int _index = -1;
@@ -61,9 +61,7 @@ namespace melralio.Game.SpriteChanger
 
         private void SetNextTime()
         {
-            // Offset and period are both added on every call, so 0.5 and 1 give a new sprite every
-            // 1.5 seconds.
-            _nextTime = Time.time + _offsetTime + _timePeriod;
+            _nextTime = Time.time + _timePeriod;
         }
     }
 }
